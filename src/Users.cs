@@ -1,0 +1,98 @@
+using System;
+
+namespace ResthomeModel
+{
+    /// <summary>
+    /// Serializable, so renaming private fields changes the serialized form.
+    /// </summary>
+    [Serializable()]
+    public class Users
+    {
+        private int _uid;
+        private String _uBianHao;
+        private String _uZhangHu;
+        private String _password;
+        private int? _uBiaoShi;
+        private String _rBianHao;
+        private String _telephone;
+        private String _position;
+        private String _remark;
+        private decimal? _shiftTotal;
+        private String _shiftEndTime;
+
+        public int UID
+        {
+            get {return _uid;}
+            set{_uid=value;}
+        }		
+
+        public String UBianHao
+        {
+            get {return _uBianHao;}
+            set{_uBianHao=value;}
+        }		
+
+        public String UZhangHu
+        {
+            get {return _uZhangHu;}
+            set{_uZhangHu=value;}
+        }		
+
+        public String Password
+        {
+            get {return _password;}
+            set{_password=value;}
+        }		
+
+        /// <summary>
+        /// Null reads back as 0, so an unset value looks the same as an explicit 0.
+        /// </summary>
+        public int? UBiaoShi
+        {
+            set{_uBiaoShi=value;}
+            get {return _uBiaoShi ?? default(int);}
+        }		
+
+        public String RBianHao
+        {
+            get {return _rBianHao;}
+            set{_rBianHao=value;}
+        }		
+
+        public String Telephone
+        {
+            get {return _telephone;}
+            set{_telephone=value;}
+        }		
+
+        public String Position
+        {
+            get {return _position;}
+            set{_position=value;}
+        }		
+
+        public String Remark
+        {
+            get {return _remark;}
+            set{_remark=value;}
+        }		
+
+        /// <summary>
+        /// Null reads back as 0m. A user with no recorded shift total looks like a zero balance.
+        /// </summary>
+        public decimal? ShiftTotal
+        {
+            set{_shiftTotal=value;}
+            get {return _shiftTotal ?? default(decimal);}
+        }		
+
+        /// <summary>
+        /// Kept as text. Nothing here parses it or enforces a format.
+        /// </summary>
+        public String ShiftEndTime
+        {
+            get {return _shiftEndTime;}
+            set{_shiftEndTime=value;}
+        }		
+    }
+}
