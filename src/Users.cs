@@ -45,12 +45,12 @@ namespace ResthomeModel
         }		
 
         /// <summary>
-        /// Null reads back as 0, so an unset value looks the same as an explicit 0.
+        /// Null reads back as null, so an unset value stays apart from an explicit 0.
         /// </summary>
         public int? UBiaoShi
         {
             set{_uBiaoShi=value;}
-            get {return _uBiaoShi ?? default(int);}
+            get {return _uBiaoShi;}
         }		
 
         public String RBianHao
@@ -78,12 +78,12 @@ namespace ResthomeModel
         }		
 
         /// <summary>
-        /// Null reads back as 0m. A user with no recorded shift total looks like a zero balance.
+        /// Null reads back as null. A user with no recorded shift total has none, not a zero balance.
         /// </summary>
         public decimal? ShiftTotal
         {
             set{_shiftTotal=value;}
-            get {return _shiftTotal ?? default(decimal);}
+            get {return _shiftTotal;}
         }		
 
         /// <summary>

@@ -148,8 +148,10 @@ namespace ResthomeModel.Tests
             Assert.Equal(("收费", ro.QXBianHao), (q.QXMing, q.QXBianHao));
             Assert.Null(q.QXBiaoShi);
             Assert.Equal((ro.RBianHao, "admin", "pw", 120.5m), (u.RBianHao, u.UZhangHu, u.Password, u.ShiftTotal.Value));
-            // A null stored behind these getters reads back as 0.
-            Assert.Equal(0, u.UBiaoShi);
+            // A user with no recorded shift total reads back with none, not a zero balance.
+            Assert.Null(((Users)RoundTrip(new Users { UID = 2, UBianHao = "U02" })[0]).ShiftTotal);
+            Assert.Null(u.UBiaoShi);
+            // A null stored behind this getter reads back as 0.
             Assert.Equal(0, m.Kind);
             Assert.Equal((u.UBianHao, 120.5m), (h.HandoverOperator, h.HandoverCashTotal.Value));
             Assert.Null(h.HandoverCardTotal);
