@@ -1,6 +1,3 @@
-using System.Resources;
-using System.Runtime.CompilerServices;
-
 namespace ResthomeModel
 {
     /// <summary>
@@ -9,7 +6,6 @@ namespace ResthomeModel
     /// </summary>
     public class ResthomeSettings
     {
-        // Fields
         public static string RWDllFileMD5;
         public static string DatabaseName;
         public static string DatabaseBackupName;
