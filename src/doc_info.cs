@@ -2,9 +2,6 @@ using System;
 
 namespace ResthomeModel
 {
-    using System;
-
-
     /// <summary>
     /// Under [Serializable], the runtime formatters store each field by name. That includes the
     /// private birthdayType and isDisabled behind d_birthday_type and d_is_disabled. Renaming a

@@ -2,9 +2,6 @@ using System;
 
 namespace ResthomeModel
 {
-    using System;
-
-
     /// <summary>
     /// Serializable with the same rule as doc_info: fields are stored by name, so renames break
     /// saved data. It stores d_Age beside d_birthday, and nothing here keeps the two consistent, so
