@@ -17,8 +17,7 @@ namespace ResthomeModel
 		private int _rwid;
 		private string _ebianhao;
 		/// <summary>
-		/// The type codes are kept as text, so tests must compare with "1" and "2", not the
-		/// integers 1 and 2.
+		/// The type codes are kept as text, so compare with "1" and "2", not the integers 1 and 2.
 		/// </summary>
 		private string _rwtype;
 		private DateTime? _rwdate;

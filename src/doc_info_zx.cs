@@ -119,8 +119,7 @@ namespace ResthomeModel
         /// </summary>
         private bool isDisabled;
         /// <summary>
-        /// Written getter-first, unlike doc_info, yet it behaves the same; a new record reads
-        /// false.
+        /// Defaults to false, as in doc_info, so a new record is not marked disabled.
         /// </summary>
         public bool d_is_disabled { get { return isDisabled; } set { isDisabled = value; } }
 
